@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
 using Microsoft.Win32;
-using velmeBex;
 using Xunit;
 
 namespace velmeBex.Tests
