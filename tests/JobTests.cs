@@ -14,9 +14,9 @@ namespace velmeBex.Tests
     {
         private const string KeyPath = @"Software\miveNia Demo Tool";
 
-        private static rallaRa Open()
+        private static MainForm Open()
         {
-            var form = new rallaRa();
+            var form = new MainForm();
             form.Show();
             return form;
         }
@@ -126,7 +126,7 @@ namespace velmeBex.Tests
         [Fact]
         public void CloseWhenTheKeyIsAlreadyGoneShowsNoError()
         {
-            rallaRa form = Open();
+            MainForm form = Open();
             Registry.CurrentUser.DeleteSubKey(KeyPath);
             Assert.Empty(DialogsDuring(form.Close));
         }

@@ -9,7 +9,7 @@ namespace velmeBex
     /// handlers are wired in InitializeComponent, and the Checked flags set there are only what is
     /// shown on screen.
     /// </summary>
-    public class rallaRa : Form
+    public class MainForm : Form
     {
         private System.ComponentModel.IContainer components;
         private TabControl tabControl;
@@ -60,7 +60,7 @@ namespace velmeBex
         private Panel panel6;
         private CheckBox notifyCheckBox;
 
-        public rallaRa()
+        public MainForm()
         {
             InitializeComponent();
 
@@ -251,7 +251,7 @@ namespace velmeBex
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources =
-                new System.ComponentModel.ComponentResourceManager(typeof(rallaRa));
+                new System.ComponentModel.ComponentResourceManager(typeof(MainForm));
             this.tabControl = new TabControl();
             this.tabPageConditionalAccess = new TabPage();
             this.panel6 = new Panel();
@@ -885,7 +885,7 @@ namespace velmeBex
             this.notifyCheckBox.UseVisualStyleBackColor = true;
             this.notifyCheckBox.CheckedChanged += new System.EventHandler(this.CheckBoxNotify_CheckedChanged);
             //
-            // rallaRa
+            // MainForm
             //
             this.AutoScaleDimensions = new System.Drawing.SizeF(9F, 21F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -899,7 +899,7 @@ namespace velmeBex
             this.Icon = (System.Drawing.Icon)(resources.GetObject("$this.Icon"));
             this.Margin = new Padding(3, 5, 3, 5);
             this.MaximizeBox = false;
-            this.Name = "rallaRa";
+            this.Name = "MainForm";
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "miveNia Demo Tool";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.rallaRa_FormClosing);
