@@ -80,7 +80,7 @@ namespace velmeBex
         /// Runs once the form is loaded. It seeds every context value, because building the form
         /// writes nothing.
         /// </summary>
-        private void Form1_Load(object sender, EventArgs e)
+        private void MainForm_Load(object sender, EventArgs e)
         {
             // The designer sets Checked = true on each default button before its handler is
             // attached, so none of those handlers fire at startup. Only this call puts the initial
@@ -91,7 +91,7 @@ namespace velmeBex
         /// <summary>
         /// Runs on every close, including closes that are later cancelled.
         /// </summary>
-        private void rallaRa_FormClosing(object sender, FormClosingEventArgs e)
+        private void MainForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             // Clears the stored values so the simulated conditions do not outlive the panel.
             Controller.DeleteRegistryKey();
@@ -902,8 +902,8 @@ namespace velmeBex
             this.Name = "MainForm";
             this.StartPosition = FormStartPosition.Manual;
             this.Text = "miveNia Demo Tool";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.rallaRa_FormClosing);
-            this.Load += new System.EventHandler(this.Form1_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.MainForm_FormClosing);
+            this.Load += new System.EventHandler(this.MainForm_Load);
             this.tabControl.ResumeLayout(false);
             this.tabPageConditionalAccess.ResumeLayout(false);
             this.tabPageConditionalAccess.PerformLayout();
