@@ -67,13 +67,13 @@ namespace velmeBex
         /// Values are stored as registry strings, so readers compare text such as "True" rather
         /// than booleans.
         /// </summary>
-        public static void WriteValue(string propertyName, string propertyValueName)
+        public static void WriteValue(string propertyName, string propertyValue)
         {
             try
             {
                 using (var demokey = GetDemoKey())
                 {
-                    demokey.SetValue(propertyName, propertyValueName);
+                    demokey.SetValue(propertyName, propertyValue);
                 }
             }
             catch (Exception ex) { MessageBox.Show(ex.Message, "An Error Occurred", MessageBoxButtons.OK, MessageBoxIcon.Error); }
